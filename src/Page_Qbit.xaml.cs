@@ -1,0 +1,65 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Diplom_syrovio
+{
+    /// <summary>
+    /// Логика взаимодействия для Page_Qbit.xaml
+    /// </summary>
+    public partial class Page_Qbit : Page
+    {
+        public Page_Qbit()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Replays the video from the start, then shows one simulated measurement.
+        /// </summary>
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            
+
+            // Stop before Play rewinds the video, so a repeated click restarts it instead of
+            // continuing.
+            media1.Stop();
+            media1.Play();
+            // A new Random on every click uses a time-based seed, so two clicks very close
+            // together can give the same result.
+            Random r = new Random();
+            string i = "";
+            i = r.Next(0, 8).ToString();
+            // Maps 0..7 to a bit. Values 0, 1, 2, 3 and 6 give "1" and 4, 5 and 7 give "0", so
+            // P(1) = 5/8 and P(0) = 3/8.
+            switch (i)
+            {
+                case "0":
+                    i = "1";
+                    break;
+                case "1":
+                    i = "1";
+                    break;
+                case "2":
+                    i = "1";
+                    break;
+                case "3":
+                    i = "1";
+                    break;
+                case "4":
+                    i = "0";
+                    break;
+                case "5":
+                    i = "0";
+                    break;
+                case "6":
+                    i = "1";
+                    break;
+                case "7":
+                    i = "0";
+                    break;
+            }
+            result_txtbx.Text = i;
+            }
+    }
+}

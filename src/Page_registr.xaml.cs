@@ -1,0 +1,62 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Diplom_syrovio
+{
+    /// <summary>
+    /// Логика взаимодействия для Page_registr.xaml
+    /// </summary>
+    public partial class Page_registr : Page
+    {
+        public Page_registr()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Replays the video and shows one simulated three-bit register measurement.
+        /// </summary>
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+
+
+            // Stop before Play rewinds the video so each click starts it from the beginning.
+            media1.Stop();
+            media1.Play();
+            Random r = new Random();
+            string i = "";
+            i = r.Next(0, 8).ToString();
+            // Maps 0..7 to a bit string. "001" comes from both 4 and 7, so it has probability 2/8
+            // and the other listed strings 1/8 each. "010" is not among the outputs.
+            switch (i)
+            {
+                case "0":
+                    i = "000";
+                    break;
+                case "1":
+                    i = "100";
+                    break;
+                case "2":
+                    i = "110";
+                    break;
+                case "3":
+                    i = "111";
+                    break;
+                case "4":
+                    i = "001";
+                    break;
+                case "5":
+                    i = "011";
+                    break;
+                case "6":
+                    i = "101";
+                    break;
+                case "7":
+                    i = "001";
+                    break;
+            }
+            result_txtbx.Text = i;
+        }
+    }
+}
