@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -9,9 +10,15 @@ namespace Diplom_syrovio
     /// </summary>
     public partial class Page_Qbit : Page
     {
+        /// <summary>
+        /// Writes the video to "qbit1.mp4" in the current working directory and gives that file
+        /// to media1.
+        /// </summary>
         public Page_Qbit()
         {
             InitializeComponent();
+            File.WriteAllBytes("qbit1.mp4", Properties.Resources.qbit1);
+            media1.Source = new Uri(Path.GetFullPath("qbit1.mp4"));
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -9,9 +10,15 @@ namespace Diplom_syrovio
     /// </summary>
     public partial class Page_registr : Page
     {
+        /// <summary>
+        /// Writes the video to "registr1.mp4" in the current working directory and gives that file
+        /// to media1.
+        /// </summary>
         public Page_registr()
         {
             InitializeComponent();
+            File.WriteAllBytes("registr1.mp4", Properties.Resources.registr1);
+            media1.Source = new Uri(Path.GetFullPath("registr1.mp4"));
         }
 
         /// <summary>
