@@ -37,8 +37,8 @@ namespace Diplom_syrovio
             Random r = new Random();
             string i = "";
             i = r.Next(0, 8).ToString();
-            // Maps 0..7 to a bit. Values 0, 1, 2, 3 and 6 give "1" and 4, 5 and 7 give "0", so
-            // P(1) = 5/8 and P(0) = 3/8.
+            // Maps 0..7 to a bit. Values 0, 1, 2 and 3 give "1" and 4, 5, 6 and 7 give "0", so
+            // P(1) = P(0) = 1/2.
             switch (i)
             {
                 case "0":
@@ -60,7 +60,7 @@ namespace Diplom_syrovio
                     i = "0";
                     break;
                 case "6":
-                    i = "1";
+                    i = "0";
                     break;
                 case "7":
                     i = "0";

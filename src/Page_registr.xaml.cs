@@ -34,8 +34,8 @@ namespace Diplom_syrovio
             Random r = new Random();
             string i = "";
             i = r.Next(0, 8).ToString();
-            // Maps 0..7 to a bit string. "001" comes from both 4 and 7, so it has probability 2/8
-            // and the other listed strings 1/8 each. "010" is not among the outputs.
+            // Maps 0..7 to a bit string. Each of the eight three-bit strings comes from one value,
+            // so each has probability 1/8.
             switch (i)
             {
                 case "0":
@@ -60,7 +60,7 @@ namespace Diplom_syrovio
                     i = "101";
                     break;
                 case "7":
-                    i = "001";
+                    i = "010";
                     break;
             }
             result_txtbx.Text = i;
