@@ -35,38 +35,37 @@ namespace Diplom_syrovio
             // A new Random on every click uses a time-based seed, so two clicks very close
             // together can give the same result.
             Random r = new Random();
-            string i = "";
-            i = r.Next(0, 8).ToString();
+            string result = r.Next(0, 8).ToString();
             // Maps 0..7 to a bit. Values 0, 1, 2 and 3 give "1" and 4, 5, 6 and 7 give "0", so
             // P(1) = P(0) = 1/2.
-            switch (i)
+            switch (result)
             {
                 case "0":
-                    i = "1";
+                    result = "1";
                     break;
                 case "1":
-                    i = "1";
+                    result = "1";
                     break;
                 case "2":
-                    i = "1";
+                    result = "1";
                     break;
                 case "3":
-                    i = "1";
+                    result = "1";
                     break;
                 case "4":
-                    i = "0";
+                    result = "0";
                     break;
                 case "5":
-                    i = "0";
+                    result = "0";
                     break;
                 case "6":
-                    i = "0";
+                    result = "0";
                     break;
                 case "7":
-                    i = "0";
+                    result = "0";
                     break;
             }
-            result_txtbx.Text = i;
+            result_txtbx.Text = result;
             }
     }
 }

@@ -32,38 +32,37 @@ namespace Diplom_syrovio
             media1.Stop();
             media1.Play();
             Random r = new Random();
-            string i = "";
-            i = r.Next(0, 8).ToString();
+            string result = r.Next(0, 8).ToString();
             // Maps 0..7 to a bit string. Each of the eight three-bit strings comes from one value,
             // so each has probability 1/8.
-            switch (i)
+            switch (result)
             {
                 case "0":
-                    i = "000";
+                    result = "000";
                     break;
                 case "1":
-                    i = "100";
+                    result = "100";
                     break;
                 case "2":
-                    i = "110";
+                    result = "110";
                     break;
                 case "3":
-                    i = "111";
+                    result = "111";
                     break;
                 case "4":
-                    i = "001";
+                    result = "001";
                     break;
                 case "5":
-                    i = "011";
+                    result = "011";
                     break;
                 case "6":
-                    i = "101";
+                    result = "101";
                     break;
                 case "7":
-                    i = "010";
+                    result = "010";
                     break;
             }
-            result_txtbx.Text = i;
+            result_txtbx.Text = result;
         }
     }
 }
