@@ -21,7 +21,7 @@ namespace Diplom_syrovio
         /// <summary>
         /// The number of correct answers, from 0 to 5. Each question adds at most 1.
         /// </summary>
-        public int T { get; private set; }
+        public int Score { get; private set; }
         /// <summary>
         /// Each question has one correct button (_t) and two wrong ones. Clicking any answer
         /// disables the other two, which locks the choice.
@@ -32,7 +32,7 @@ namespace Diplom_syrovio
             // After a correct pick v1_f is also disabled, so a second click cannot count twice.
             // The same guard is used in every _t handler.
             if (!v1_f.IsEnabled) return;
-            T += 1;
+            Score += 1;
             v1_f.IsEnabled = false;
             v1_f2.IsEnabled = false;
         }
@@ -60,7 +60,7 @@ namespace Diplom_syrovio
             if (!v2_f.IsEnabled) return;
             v2_f2.IsEnabled = false;
             v2_f.IsEnabled = false;
-            T += 1;
+            Score += 1;
         }
 
         private void v2_f2_Click(object sender, RoutedEventArgs e)
@@ -84,7 +84,7 @@ namespace Diplom_syrovio
         private void v3_t_Click(object sender, RoutedEventArgs e)
         {
             if (!v3_f.IsEnabled) return;
-            T += 1;
+            Score += 1;
             v3_f.IsEnabled = false;
             v3_f2.IsEnabled = false;
         }
@@ -94,7 +94,7 @@ namespace Diplom_syrovio
             if (!v4_f.IsEnabled) return;
             v4_f.IsEnabled = false;
             v4_f2.IsEnabled = false;
-            T += 1;
+            Score += 1;
         }
 
         private void v4_f_Click(object sender, RoutedEventArgs e)
@@ -120,7 +120,7 @@ namespace Diplom_syrovio
             if (!v5_f.IsEnabled) return;
             v5_f2.IsEnabled = false;
             v5_f.IsEnabled = false;
-            T += 1;
+            Score += 1;
         }
 
         private void v5_f2_Click(object sender, RoutedEventArgs e)
@@ -135,7 +135,7 @@ namespace Diplom_syrovio
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            rez.Text = T.ToString() +"/5";
+            rez.Text = Score.ToString() +"/5";
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
